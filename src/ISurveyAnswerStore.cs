@@ -1,0 +1,8 @@
+using Ixrario.PRISATRO.TechSummit.DataObjects;
+
+namespace Ixrario.PRISATRO.TechSummit.Data.Abstractions
+{
+	public interface ISurveyAnswerStore : IBaseStore<SurveyAnswer>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Ixrario.PRISATRO.TechSummit.DataObjects
+{
+	public class SurveyAnswer
+	{
+	}
+}
