@@ -47,7 +47,7 @@ namespace Ixrario.PRISATRO.TechSummit.Data.Mock
 			await InitializeStore();
 			// The serialized result is discarded; the live list itself is returned, so callers
 			// share and can mutate it.
-			var obj = JsonConvert.SerializeObject(Questions);
+			JsonConvert.SerializeObject(Questions);
 			return Questions;
 		}
 
